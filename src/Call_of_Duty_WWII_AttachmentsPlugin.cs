@@ -2,13 +2,17 @@ using System.IO;
 using System.Reflection;
 using BepInEx;
 using BepInEx.Configuration;
+using BepInEx.Logging;
 using OtherLoader;
 using UnityEngine;
 
 namespace Tortebex.Call_of_Duty_WWII_Attachments;
 
+[BepInPlugin("Tortebex.Call_of_Duty_WWII_Attachments", "Call_of_Duty_WWII_Attachments", "1.0.0")]
 public partial class Call_of_Duty_WWII_AttachmentsPlugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
+
     private static readonly string BasePath;
 
     /// <summary>
